@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class ActionBullet : MonoBehaviour
+{
+    public int Damage;
+    public float HitForce;
+}
